@@ -79,8 +79,16 @@ namespace GeocodeServer
             }
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = output.Length;
-            output.WriteTo(context.Response.OutputStream);
-            context.Response.Close();
+            try
+            {
+                output.WriteTo(context.Response.OutputStream);
+                context.Response.Close();
+            }
+            catch (Exception e) when (e is IOException || e is HttpListenerException)
+            {
+                // The client hung up before the answer went out (a timeout or a cancelled call).
+                context.Response.Abort();
+            }
         }
 
         Tuple<string, object> Call(XmlElement op)

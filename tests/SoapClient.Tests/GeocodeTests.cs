@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -117,6 +118,25 @@ public class GeocodeTests : IClassFixture<StandIn>
         var row = proxy.GeocodeAddresses(table, null, null).Records.Single().Values;
         Assert.Equal(41, row[0]);
         Assert.Equal(1500, ((Point)row[1]).X);
+
+        // Started as the README starts it, the service outlives a caller that gives up on a long batch.
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GeocodeServer.exe");
+        var service = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true });
+        try
+        {
+            service.StandardOutput.ReadLine();
+            var url = "http://127.0.0.1:" + port + "/";
+            var batch = new RecordSet { Fields = table.Fields, Records = Enumerable.Repeat(table.Records[0], 20000).ToArray() };
+            try { new GeocodeServerProxy { Url = url, Timeout = 200 }.GeocodeAddresses(batch, null, null); }
+            catch (WebException) { }
+            Assert.False(service.WaitForExit(3000));
+            Assert.Equal(41, new GeocodeServerProxy { Url = url }.GeocodeAddresses(table, null, null).Records.Single().Values[0]);
+        }
+        finally { if (!service.HasExited) service.Kill(); }
     }
 
     [Fact]
